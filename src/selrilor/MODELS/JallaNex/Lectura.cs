@@ -1,0 +1,22 @@
+using System;
+
+namespace MODELS.JallaNex
+{
+    public class Lectura
+    {
+        public Lectura(int id_log, string serie_medidor, DateTime fecha_hora, int lectura, int consumo)
+        {
+            Id_log = id_log;
+            Serie_Medidor = serie_medidor;
+            Fecha_Hora = fecha_hora;
+            vLectura = lectura;
+            Consumo = consumo;
+        }
+
+        public int Id_log { get; set; }
+        public string Serie_Medidor { get; set; }
+        public DateTime Fecha_Hora { get; set; }
+        public int vLectura { get; set; }
+        public int Consumo { get; set; }
+    }
+}
