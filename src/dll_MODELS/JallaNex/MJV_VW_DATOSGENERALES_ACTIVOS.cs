@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using MODELS.Utilidades;
 namespace MODELS.JallaNex
 {
     public class MJV_VW_DATOSGENERALES_ACTIVOS
