@@ -15,6 +15,8 @@ namespace MODELS.JallaNex
         //Constructor de la clase
         public MJ_Cat_Rh(string idRh, string nombre)
         {
+            IdRh = idRh;
+            Nombre = nombre;
         }
 
         public string IdRh { get => idRh; set => idRh = value; }
