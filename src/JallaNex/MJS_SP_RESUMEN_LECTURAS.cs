@@ -36,7 +36,7 @@ namespace MODELS.JallaNex
         public override int GetHashCode()
         {
             int hashCode = -2071850812;
-            hashCode = hashCode * -1521134295 + origen.GetHashCode();
+            hashCode = hashCode * -1521134295 + System.Collections.Generic.EqualityComparer<string>.Default.GetHashCode(origen);
             hashCode = hashCode * -1521134295 + periodo.GetHashCode();
             hashCode = hashCode * -1521134295 + lectura.GetHashCode();
             return hashCode;

@@ -108,7 +108,7 @@ namespace MODELS.JallaNex
         public override int GetHashCode()
         {
             int hashCode = -129512961;
-            hashCode = hashCode * -1521134295 + serie_medidor.GetHashCode();
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(serie_medidor);
             hashCode = hashCode * -1521134295 + id_logs.GetHashCode();
             hashCode = hashCode * -1521134295 + fecha_ap.GetHashCode();
             hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(tipo);

@@ -92,7 +92,7 @@ namespace MODELS.JallaNex
         {
             int hashCode = -129512961;
             hashCode = hashCode * -1521134295 + id_logs.GetHashCode();
-            hashCode = hashCode * -1521134295 + serie_medidor.GetHashCode();
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(serie_medidor);
             hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(marca);
             hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(modelo);
             hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(diametro);

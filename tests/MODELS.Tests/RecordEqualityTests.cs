@@ -74,6 +74,15 @@ namespace MODELS.Tests
                 new MJ_V110("T-01", "Pozo 1", "AP-01", "MED-0007", "4\"", 7, Fecha, 1500, "Sin falla"),
                 new MJ_V110("T-01", "Pozo 1", "AP-01", "MED-0007", "4\"", 7, Fecha, 1500, "Sin falla"),
                 new MJ_V110("T-01", "Pozo 1", "AP-01", "MED-0007", "4\"", 7, Fecha, 1600, "Sin falla"));
+
+            // Report rows filled field by field may leave text columns null; a set must still take them.
+            var filasSinTexto = new object[]
+            {
+                new MJ_V110(), new MJV_V188(), new MJV_V188_Detalle(), new MJS_SP_RESUMEN_LECTURAS(),
+                new MJ_ReporteOperaciones(), new MJ_ReporteCambioTarjeta(), new MJ_ReporteCambioMedidor(),
+            };
+            foreach (var fila in filasSinTexto)
+                Assert.Single(new[] { fila, fila }.Distinct());
         }
 
         [Fact]

@@ -70,10 +70,10 @@ namespace MODELS.JallaNex
             var hashCode = -129512961;
             hashCode = hashCode * -1521134295 + consecutivo.GetHashCode();
             hashCode = hashCode * -1521134295 + idlog.GetHashCode();
-            hashCode = hashCode * -1521134295 + serie_medidor_retirado.GetHashCode();
-            hashCode = hashCode * -1521134295 + diametro_serie_medidor_retirado.GetHashCode();
-            hashCode = hashCode * -1521134295 + serie_medidor_instalado.GetHashCode();
-            hashCode = hashCode * -1521134295 + diametro_serie_medidor_instalado.GetHashCode();
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(serie_medidor_retirado);
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(diametro_serie_medidor_retirado);
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(serie_medidor_instalado);
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(diametro_serie_medidor_instalado);
             hashCode = hashCode * -1521134295 + EqualityComparer<int>.Default.GetHashCode(lectura_inicial);
             hashCode = hashCode * -1521134295 + EqualityComparer<int>.Default.GetHashCode(lectura_final);
             hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(titular);

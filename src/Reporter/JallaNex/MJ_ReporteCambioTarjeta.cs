@@ -55,7 +55,7 @@ namespace MODELS.JallaNex
             var hashCode = -129512961;
             hashCode = hashCode * -1521134295 + consecutivo.GetHashCode();
             hashCode = hashCode * -1521134295 + idlog.GetHashCode();
-            hashCode = hashCode * -1521134295 + serie_medidor.GetHashCode();
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(serie_medidor);
             hashCode = hashCode * -1521134295 + EqualityComparer<int>.Default.GetHashCode(lectura_inicial);
             hashCode = hashCode * -1521134295 + EqualityComparer<int>.Default.GetHashCode(lectura_final);
             hashCode = hashCode * -1521134295 + EqualityComparer<DateTime>.Default.GetHashCode(fechamantenimiento);

@@ -54,7 +54,7 @@ namespace MODELS.JallaNex
         {
             var hashCode = -129512961;
             hashCode = hashCode * -1521134295 + fecha.GetHashCode();
-            hashCode = hashCode * -1521134295 + diaSemana.GetHashCode();
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(diaSemana);
             hashCode = hashCode * -1521134295 + medidores.GetHashCode();
             hashCode = hashCode * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(lect_recibidas);
             hashCode = hashCode * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(lect_Norecibidas);

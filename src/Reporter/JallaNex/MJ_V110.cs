@@ -56,9 +56,9 @@ namespace MODELS.JallaNex
         public override int GetHashCode()
         {
             var hashCode = -129512961;
-            hashCode = hashCode * -1521134295 + titulo.GetHashCode();
-            hashCode = hashCode * -1521134295 + nombre.GetHashCode();
-            hashCode = hashCode * -1521134295 + id_aprovechamiento.GetHashCode();
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(titulo);
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(nombre);
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(id_aprovechamiento);
             hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(serie_medidor);
             hashCode = hashCode * -1521134295 + EqualityComparer<int>.Default.GetHashCode(id_medidor);
             hashCode = hashCode * -1521134295 + EqualityComparer<DateTime>.Default.GetHashCode(fecha_lectura);
