@@ -113,14 +113,14 @@ namespace MODELS.JallaNex
 
         public override bool Equals(object obj)
         {
-            var khana = obj as MJ_PrevisionFallas;
-            return khana != null &&
-                   serie_medidor == khana.serie_medidor &&
-                   id_logs == khana.id_logs &&
-                   fi == khana.fi &&
-                   ff == khana.ff &&
-                   numLect == khana.numLect &&
-                   nolecturas == khana.nolecturas;
+            var other = obj as MJ_PrevisionFallas;
+            return other != null &&
+                   serie_medidor == other.serie_medidor &&
+                   id_logs == other.id_logs &&
+                   fi == other.fi &&
+                   ff == other.ff &&
+                   numLect == other.numLect &&
+                   nolecturas == other.nolecturas;
         }
 
         public override int GetHashCode()

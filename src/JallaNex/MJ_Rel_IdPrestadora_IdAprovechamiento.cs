@@ -31,12 +31,12 @@ namespace MODELS.JallaNex
 
         public override bool Equals(object obj)
         {
-            var khana = obj as MJ_Rel_IdPrestadora_IdAprovechamiento;
-            return khana != null &&
-                   id == khana.id &&
-                   idPrestadora == khana.idPrestadora &&
-                   idAprovechamiento == khana.idAprovechamiento &&
-                   estatus == khana.estatus;
+            var other = obj as MJ_Rel_IdPrestadora_IdAprovechamiento;
+            return other != null &&
+                   id == other.id &&
+                   idPrestadora == other.idPrestadora &&
+                   idAprovechamiento == other.idAprovechamiento &&
+                   estatus == other.estatus;
         }
 
         public override int GetHashCode()

@@ -215,30 +215,30 @@ namespace MODELS.JallaNex
 
         public override bool Equals(object obj)
         {
-            var lalq = obj as MJV_V_SeguimientoDeFallas;
-            return lalq != null &&
-                   id_logs == lalq.id_logs &&
-                   tipo == lalq.tipo &&
-                   EqualityComparer<DateTime?>.Default.Equals(fecha_ap, lalq.fecha_ap) &&
-                   EqualityComparer<int?>.Default.Equals(id_falla, lalq.id_falla) &&
-                   descripcion == lalq.descripcion &&
-                   EqualityComparer<int?>.Default.Equals(id_evento, lalq.id_evento) &&
-                   EqualityComparer<DateTime?>.Default.Equals(fecha_diag, lalq.fecha_diag) &&
-                   diagnostico == lalq.diagnostico &&
-                   EqualityComparer<int?>.Default.Equals(dias_t_diag, lalq.dias_t_diag) &&
-                   EqualityComparer<DateTime?>.Default.Equals(fecha_solucion, lalq.fecha_solucion) &&
-                   solucion == lalq.solucion &&
-                   EqualityComparer<int?>.Default.Equals(dias_t_sol, lalq.dias_t_sol) &&
-                   EqualityComparer<int?>.Default.Equals(total_eventos, lalq.total_eventos) &&
-                   EqualityComparer<bool?>.Default.Equals(atendida, lalq.atendida) &&
-                   EqualityComparer<DateTime?>.Default.Equals(fecha_ult_evento, lalq.fecha_ult_evento) &&
-                   EqualityComparer<int?>.Default.Equals(dias_t_t, lalq.dias_t_t) &&
-                   serie_medidor == lalq.serie_medidor &&
-                   id_aprovechamiento == lalq.id_aprovechamiento &&
-                   titulo == lalq.titulo &&
-                   id_oc == lalq.id_oc &&
-                   EqualityComparer<int?>.Default.Equals(iddl, lalq.iddl) &&
-                   EqualityComparer<int?>.Default.Equals(idPrestadora, lalq.idPrestadora);
+            var other = obj as MJV_V_SeguimientoDeFallas;
+            return other != null &&
+                   id_logs == other.id_logs &&
+                   tipo == other.tipo &&
+                   EqualityComparer<DateTime?>.Default.Equals(fecha_ap, other.fecha_ap) &&
+                   EqualityComparer<int?>.Default.Equals(id_falla, other.id_falla) &&
+                   descripcion == other.descripcion &&
+                   EqualityComparer<int?>.Default.Equals(id_evento, other.id_evento) &&
+                   EqualityComparer<DateTime?>.Default.Equals(fecha_diag, other.fecha_diag) &&
+                   diagnostico == other.diagnostico &&
+                   EqualityComparer<int?>.Default.Equals(dias_t_diag, other.dias_t_diag) &&
+                   EqualityComparer<DateTime?>.Default.Equals(fecha_solucion, other.fecha_solucion) &&
+                   solucion == other.solucion &&
+                   EqualityComparer<int?>.Default.Equals(dias_t_sol, other.dias_t_sol) &&
+                   EqualityComparer<int?>.Default.Equals(total_eventos, other.total_eventos) &&
+                   EqualityComparer<bool?>.Default.Equals(atendida, other.atendida) &&
+                   EqualityComparer<DateTime?>.Default.Equals(fecha_ult_evento, other.fecha_ult_evento) &&
+                   EqualityComparer<int?>.Default.Equals(dias_t_t, other.dias_t_t) &&
+                   serie_medidor == other.serie_medidor &&
+                   id_aprovechamiento == other.id_aprovechamiento &&
+                   titulo == other.titulo &&
+                   id_oc == other.id_oc &&
+                   EqualityComparer<int?>.Default.Equals(iddl, other.iddl) &&
+                   EqualityComparer<int?>.Default.Equals(idPrestadora, other.idPrestadora);
         }
 
         public override int GetHashCode()

@@ -80,15 +80,15 @@ namespace MODELS.JallaNex
 
         public override bool Equals(object obj)
         {
-            var lalq = obj as MJ_Alarmas;
-            return lalq != null &&
-                   id_Logs == lalq.id_Logs &&
-                   fecha_Hora == lalq.fecha_Hora &&
-                   tipo == lalq.tipo &&
-                   EqualityComparer<DateTime?>.Default.Equals(fecha_Ap, lalq.fecha_Ap) &&
-                   EqualityComparer<short?>.Default.Equals(id_Falla, lalq.id_Falla) &&
-                   EqualityComparer<int?>.Default.Equals(id_Evento, lalq.id_Evento) &&
-                   EqualityComparer<bool?>.Default.Equals(estatus, lalq.estatus);
+            var other = obj as MJ_Alarmas;
+            return other != null &&
+                   id_Logs == other.id_Logs &&
+                   fecha_Hora == other.fecha_Hora &&
+                   tipo == other.tipo &&
+                   EqualityComparer<DateTime?>.Default.Equals(fecha_Ap, other.fecha_Ap) &&
+                   EqualityComparer<short?>.Default.Equals(id_Falla, other.id_Falla) &&
+                   EqualityComparer<int?>.Default.Equals(id_Evento, other.id_Evento) &&
+                   EqualityComparer<bool?>.Default.Equals(estatus, other.estatus);
         }
 
         public override int GetHashCode()

@@ -152,23 +152,23 @@ namespace MODELS.JallaNex
 
         public override bool Equals(object obj)
         {
-            var lalq = obj as MJ_Alarmas_Mto;
-            return lalq != null &&
-                   id_evento == lalq.id_evento &&
-                   id_Logs == lalq.id_Logs &&
-                   fecha_Ap == lalq.fecha_Ap &&
-                   tipo == lalq.tipo &&
-                   EqualityComparer<int?>.Default.Equals(id_Falla, lalq.id_Falla) &&
-                   EqualityComparer<int?>.Default.Equals(dias_T_T, lalq.dias_T_T) &&
-                   EqualityComparer<DateTime?>.Default.Equals(fecha_Diag, lalq.fecha_Diag) &&
-                   diagnostico == lalq.diagnostico &&
-                   EqualityComparer<int?>.Default.Equals(dias_T_Diag, lalq.dias_T_Diag) &&
-                   EqualityComparer<DateTime?>.Default.Equals(fecha_Solucion, lalq.fecha_Solucion) &&
-                   solucion == lalq.solucion &&
-                   EqualityComparer<int?>.Default.Equals(dias_T_Sol, lalq.dias_T_Sol) &&
-                   EqualityComparer<int?>.Default.Equals(total_Eventos, lalq.total_Eventos) &&
-                   EqualityComparer<DateTime?>.Default.Equals(fecha_Ult_Evento, lalq.fecha_Ult_Evento) &&
-                   EqualityComparer<bool?>.Default.Equals(atendida, lalq.atendida);
+            var other = obj as MJ_Alarmas_Mto;
+            return other != null &&
+                   id_evento == other.id_evento &&
+                   id_Logs == other.id_Logs &&
+                   fecha_Ap == other.fecha_Ap &&
+                   tipo == other.tipo &&
+                   EqualityComparer<int?>.Default.Equals(id_Falla, other.id_Falla) &&
+                   EqualityComparer<int?>.Default.Equals(dias_T_T, other.dias_T_T) &&
+                   EqualityComparer<DateTime?>.Default.Equals(fecha_Diag, other.fecha_Diag) &&
+                   diagnostico == other.diagnostico &&
+                   EqualityComparer<int?>.Default.Equals(dias_T_Diag, other.dias_T_Diag) &&
+                   EqualityComparer<DateTime?>.Default.Equals(fecha_Solucion, other.fecha_Solucion) &&
+                   solucion == other.solucion &&
+                   EqualityComparer<int?>.Default.Equals(dias_T_Sol, other.dias_T_Sol) &&
+                   EqualityComparer<int?>.Default.Equals(total_Eventos, other.total_Eventos) &&
+                   EqualityComparer<DateTime?>.Default.Equals(fecha_Ult_Evento, other.fecha_Ult_Evento) &&
+                   EqualityComparer<bool?>.Default.Equals(atendida, other.atendida);
         }
 
         public override int GetHashCode()

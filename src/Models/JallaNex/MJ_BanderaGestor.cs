@@ -45,11 +45,11 @@ namespace MODELS.JallaNex
 
         public override bool Equals(object obj)
         {
-            var lalq = obj as MJ_BanderaGestor;
-            return lalq != null &&
-                   idbandera == lalq.idbandera &&
-                   fecha == lalq.fecha &&
-                   nombre == lalq.nombre;
+            var other = obj as MJ_BanderaGestor;
+            return other != null &&
+                   idbandera == other.idbandera &&
+                   fecha == other.fecha &&
+                   nombre == other.nombre;
         }
 
         public override int GetHashCode()

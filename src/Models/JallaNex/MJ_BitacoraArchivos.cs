@@ -62,13 +62,13 @@ namespace MODELS.JallaNex
 
         public override bool Equals(object obj)
         {
-            var lalq = obj as MJ_BitacoraArchivos;
-            return lalq != null &&
-                   nombrearchivo == lalq.nombrearchivo &&
-                   fechaarchivo == lalq.fechaarchivo &&
-                   origen == lalq.origen &&
-                   resultadoproceso == lalq.resultadoproceso &&
-                   EqualityComparer<DateTime?>.Default.Equals(fechaproceso, lalq.fechaproceso);
+            var other = obj as MJ_BitacoraArchivos;
+            return other != null &&
+                   nombrearchivo == other.nombrearchivo &&
+                   fechaarchivo == other.fechaarchivo &&
+                   origen == other.origen &&
+                   resultadoproceso == other.resultadoproceso &&
+                   EqualityComparer<DateTime?>.Default.Equals(fechaproceso, other.fechaproceso);
         }
 
         public override int GetHashCode()

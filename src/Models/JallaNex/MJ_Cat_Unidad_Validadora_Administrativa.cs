@@ -47,34 +47,34 @@ namespace MODELS.JallaNex
 
         public override bool Equals(object obj)
         {
-            MJ_Cat_Unidad_Validadora_Administrativa aq = obj as MJ_Cat_Unidad_Validadora_Administrativa;
-            return aq != null &&
-                   id == aq.id &&
-                   nombre == aq.nombre &&
-                   razonsocial == aq.razonsocial &&
-                   rfc == aq.rfc &&
-                   telefono == aq.telefono &&
-                   direccionfiscal == aq.direccionfiscal &&
-                   representante == aq.representante &&
-                   tel_representante == aq.tel_representante &&
-                   email_representante == aq.email_representante &&
-                   id_estatus == aq.id_estatus;
+            MJ_Cat_Unidad_Validadora_Administrativa other = obj as MJ_Cat_Unidad_Validadora_Administrativa;
+            return other != null &&
+                   id == other.id &&
+                   nombre == other.nombre &&
+                   razonsocial == other.razonsocial &&
+                   rfc == other.rfc &&
+                   telefono == other.telefono &&
+                   direccionfiscal == other.direccionfiscal &&
+                   representante == other.representante &&
+                   tel_representante == other.tel_representante &&
+                   email_representante == other.email_representante &&
+                   id_estatus == other.id_estatus;
         }
 
         public override int GetHashCode()
         {
-            int aq = 404927664;
-            aq = aq * -1521134295 + id.GetHashCode();
-            aq = aq * -1521134295 + EqualityComparer<string>.Default.GetHashCode(nombre);
-            aq = aq * -1521134295 + EqualityComparer<string>.Default.GetHashCode(razonsocial);
-            aq = aq * -1521134295 + EqualityComparer<string>.Default.GetHashCode(rfc);
-            aq = aq * -1521134295 + EqualityComparer<string>.Default.GetHashCode(telefono);
-            aq = aq * -1521134295 + EqualityComparer<string>.Default.GetHashCode(direccionfiscal);
-            aq = aq * -1521134295 + EqualityComparer<string>.Default.GetHashCode(representante);
-            aq = aq * -1521134295 + EqualityComparer<string>.Default.GetHashCode(tel_representante);
-            aq = aq * -1521134295 + EqualityComparer<string>.Default.GetHashCode(email_representante);
-            aq = aq * -1521134295 + id_estatus.GetHashCode();
-            return aq;
+            int hashCode = 404927664;
+            hashCode = hashCode * -1521134295 + id.GetHashCode();
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(nombre);
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(razonsocial);
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(rfc);
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(telefono);
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(direccionfiscal);
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(representante);
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(tel_representante);
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(email_representante);
+            hashCode = hashCode * -1521134295 + id_estatus.GetHashCode();
+            return hashCode;
         }
     }
 }

@@ -21,18 +21,18 @@ namespace MODELS.JallaNex
 
         public override bool Equals(object obj)
         {
-            MJ_ConteoFallasIdLogs aq = obj as MJ_ConteoFallasIdLogs;
-            return aq != null &&
-                   id_logs == aq.id_logs &&
-                   fallas == aq.fallas;
+            MJ_ConteoFallasIdLogs other = obj as MJ_ConteoFallasIdLogs;
+            return other != null &&
+                   id_logs == other.id_logs &&
+                   fallas == other.fallas;
         }
 
         public override int GetHashCode()
         {
-            int aq = 1725233066;
-            aq = aq * -1521134295 + id_logs.GetHashCode();
-            aq = aq * -1521134295 + fallas.GetHashCode();
-            return aq;
+            int hashCode = 1725233066;
+            hashCode = hashCode * -1521134295 + id_logs.GetHashCode();
+            hashCode = hashCode * -1521134295 + fallas.GetHashCode();
+            return hashCode;
         }
     }
 }

@@ -30,22 +30,22 @@ namespace MODELS.JallaNex
 
         public override bool Equals(object obj)
         {
-            MJ_ConteosMantenimientos aq = obj as MJ_ConteosMantenimientos;
-            return aq != null &&
-                   fecha == aq.fecha &&
-                   total == aq.total &&
-                   porcentaje == aq.porcentaje &&
-                   evento == aq.evento;
+            MJ_ConteosMantenimientos other = obj as MJ_ConteosMantenimientos;
+            return other != null &&
+                   fecha == other.fecha &&
+                   total == other.total &&
+                   porcentaje == other.porcentaje &&
+                   evento == other.evento;
         }
 
         public override int GetHashCode()
         {
-            int aq = -129512961;
-            aq = aq * -1521134295 + fecha.GetHashCode();
-            aq = aq * -1521134295 + total.GetHashCode();
-            aq = aq * -1521134295 + porcentaje.GetHashCode();
-            aq = aq * -1521134295 + EqualityComparer<string>.Default.GetHashCode(evento);
-            return aq;
+            int hashCode = -129512961;
+            hashCode = hashCode * -1521134295 + fecha.GetHashCode();
+            hashCode = hashCode * -1521134295 + total.GetHashCode();
+            hashCode = hashCode * -1521134295 + porcentaje.GetHashCode();
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(evento);
+            return hashCode;
         }
     }
 }

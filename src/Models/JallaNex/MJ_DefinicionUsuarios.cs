@@ -50,36 +50,36 @@ namespace MODELS.JallaNex
 
         public override bool Equals(object obj)
         {
-            MJ_DefinicionUsuarios aq = obj as MJ_DefinicionUsuarios;
-            return aq != null &&
-                   idusuario == aq.idusuario &&
-                   nombre == aq.nombre &&
-                   paterno == aq.paterno &&
-                   materno == aq.materno &&
-                   mail == aq.mail &&
-                   permisos == aq.permisos &&
-                   username == aq.username &&
-                   perfil == aq.perfil &&
-                   u_a == aq.u_a &&
-                   perfilv2 == aq.perfilv2 &&
-                   estatus == aq.estatus;
+            MJ_DefinicionUsuarios other = obj as MJ_DefinicionUsuarios;
+            return other != null &&
+                   idusuario == other.idusuario &&
+                   nombre == other.nombre &&
+                   paterno == other.paterno &&
+                   materno == other.materno &&
+                   mail == other.mail &&
+                   permisos == other.permisos &&
+                   username == other.username &&
+                   perfil == other.perfil &&
+                   u_a == other.u_a &&
+                   perfilv2 == other.perfilv2 &&
+                   estatus == other.estatus;
         }
 
         public override int GetHashCode()
         {
-            int aq = -32032289;
-            aq = aq * -1521134295 + idusuario.GetHashCode();
-            aq = aq * -1521134295 + EqualityComparer<string>.Default.GetHashCode(nombre);
-            aq = aq * -1521134295 + EqualityComparer<string>.Default.GetHashCode(paterno);
-            aq = aq * -1521134295 + EqualityComparer<string>.Default.GetHashCode(materno);
-            aq = aq * -1521134295 + EqualityComparer<string>.Default.GetHashCode(mail);
-            aq = aq * -1521134295 + EqualityComparer<string>.Default.GetHashCode(permisos);
-            aq = aq * -1521134295 + EqualityComparer<string>.Default.GetHashCode(username);
-            aq = aq * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(perfil);
-            aq = aq * -1521134295 + EqualityComparer<string>.Default.GetHashCode(u_a);
-            aq = aq * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(perfilv2);
-            aq = aq * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(estatus);
-            return aq;
+            int hashCode = -32032289;
+            hashCode = hashCode * -1521134295 + idusuario.GetHashCode();
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(nombre);
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(paterno);
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(materno);
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(mail);
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(permisos);
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(username);
+            hashCode = hashCode * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(perfil);
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(u_a);
+            hashCode = hashCode * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(perfilv2);
+            hashCode = hashCode * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(estatus);
+            return hashCode;
         }
     }
 }

@@ -36,26 +36,26 @@ namespace MODELS.JallaNex
 
         public override bool Equals(object obj)
         {
-            MJ_General_Historicos aq = obj as MJ_General_Historicos;
-            return aq != null &&
-                   id == aq.id &&
-                   tabla == aq.tabla &&
-                   nombre_campo == aq.nombre_campo &&
-                   id_registro == aq.id_registro &&
-                   descripcion == aq.descripcion &&
-                   fecha_cambio == aq.fecha_cambio;
+            MJ_General_Historicos other = obj as MJ_General_Historicos;
+            return other != null &&
+                   id == other.id &&
+                   tabla == other.tabla &&
+                   nombre_campo == other.nombre_campo &&
+                   id_registro == other.id_registro &&
+                   descripcion == other.descripcion &&
+                   fecha_cambio == other.fecha_cambio;
         }
 
         public override int GetHashCode()
         {
-            int aq = -1049151134;
-            aq = aq * -1521134295 + id.GetHashCode();
-            aq = aq * -1521134295 + EqualityComparer<string>.Default.GetHashCode(tabla);
-            aq = aq * -1521134295 + EqualityComparer<string>.Default.GetHashCode(nombre_campo);
-            aq = aq * -1521134295 + EqualityComparer<int>.Default.GetHashCode(id_registro);
-            aq = aq * -1521134295 + EqualityComparer<string>.Default.GetHashCode(descripcion);
-            aq = aq * -1521134295 + EqualityComparer<DateTime>.Default.GetHashCode(fecha_cambio);
-            return aq;
+            int hashCode = -1049151134;
+            hashCode = hashCode * -1521134295 + id.GetHashCode();
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(tabla);
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(nombre_campo);
+            hashCode = hashCode * -1521134295 + EqualityComparer<int>.Default.GetHashCode(id_registro);
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(descripcion);
+            hashCode = hashCode * -1521134295 + EqualityComparer<DateTime>.Default.GetHashCode(fecha_cambio);
+            return hashCode;
         }
     }
 }

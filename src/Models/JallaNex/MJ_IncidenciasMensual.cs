@@ -33,24 +33,24 @@ namespace MODELS.JallaNex
 
         public override bool Equals(object obj)
         {
-            MJ_IncidenciasMensual aq = obj as MJ_IncidenciasMensual;
-            return aq != null &&
-                   serie_medidor == aq.serie_medidor &&
-                   id_logs == aq.id_logs &&
-                   fechaInicial == aq.fechaInicial &&
-                   fechaFinal == aq.fechaFinal &&
-                   lecturasFaltantes == aq.lecturasFaltantes;
+            MJ_IncidenciasMensual other = obj as MJ_IncidenciasMensual;
+            return other != null &&
+                   serie_medidor == other.serie_medidor &&
+                   id_logs == other.id_logs &&
+                   fechaInicial == other.fechaInicial &&
+                   fechaFinal == other.fechaFinal &&
+                   lecturasFaltantes == other.lecturasFaltantes;
         }
 
         public override int GetHashCode()
         {
-            int aq = 472350050;
-            aq = aq * -1521134295 + EqualityComparer<string>.Default.GetHashCode(serie_medidor);
-            aq = aq * -1521134295 + id_logs.GetHashCode();
-            aq = aq * -1521134295 + fechaInicial.GetHashCode();
-            aq = aq * -1521134295 + fechaFinal.GetHashCode();
-            aq = aq * -1521134295 + lecturasFaltantes.GetHashCode();
-            return aq;
+            int hashCode = 472350050;
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(serie_medidor);
+            hashCode = hashCode * -1521134295 + id_logs.GetHashCode();
+            hashCode = hashCode * -1521134295 + fechaInicial.GetHashCode();
+            hashCode = hashCode * -1521134295 + fechaFinal.GetHashCode();
+            hashCode = hashCode * -1521134295 + lecturasFaltantes.GetHashCode();
+            return hashCode;
         }
     }
 }

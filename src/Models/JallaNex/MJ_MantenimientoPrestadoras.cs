@@ -45,32 +45,32 @@ namespace MODELS.JallaNex
 
         public override bool Equals(object obj)
         {
-            MJ_MantenimientoPrestadoras aq = obj as MJ_MantenimientoPrestadoras;
-            return aq != null &&
-                   idum == aq.idum &&
-                   fechamantenimiento == aq.fechamantenimiento &&
-                   tpo_evento == aq.tpo_evento &&
-                   lectura_inicial == aq.lectura_inicial &&
-                   lectura_final == aq.lectura_final &&
-                   fecharegistro == aq.fecharegistro &&
-                   idestatus == aq.idestatus &&
-                   idprestadora == aq.idprestadora &&
-                   idvalidador == aq.idvalidador;
+            MJ_MantenimientoPrestadoras other = obj as MJ_MantenimientoPrestadoras;
+            return other != null &&
+                   idum == other.idum &&
+                   fechamantenimiento == other.fechamantenimiento &&
+                   tpo_evento == other.tpo_evento &&
+                   lectura_inicial == other.lectura_inicial &&
+                   lectura_final == other.lectura_final &&
+                   fecharegistro == other.fecharegistro &&
+                   idestatus == other.idestatus &&
+                   idprestadora == other.idprestadora &&
+                   idvalidador == other.idvalidador;
         }
 
         public override int GetHashCode()
         {
-            int aq = -569103474;
-            aq = aq * -1521134295 + idum.GetHashCode();
-            aq = aq * -1521134295 + fechamantenimiento.GetHashCode();
-            aq = aq * -1521134295 + tpo_evento.GetHashCode();
-            aq = aq * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(lectura_inicial);
-            aq = aq * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(lectura_final);
-            aq = aq * -1521134295 + fecharegistro.GetHashCode();
-            aq = aq * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(idestatus);
-            aq = aq * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(idprestadora);
-            aq = aq * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(idvalidador);
-            return aq;
+            int hashCode = -569103474;
+            hashCode = hashCode * -1521134295 + idum.GetHashCode();
+            hashCode = hashCode * -1521134295 + fechamantenimiento.GetHashCode();
+            hashCode = hashCode * -1521134295 + tpo_evento.GetHashCode();
+            hashCode = hashCode * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(lectura_inicial);
+            hashCode = hashCode * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(lectura_final);
+            hashCode = hashCode * -1521134295 + fecharegistro.GetHashCode();
+            hashCode = hashCode * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(idestatus);
+            hashCode = hashCode * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(idprestadora);
+            hashCode = hashCode * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(idvalidador);
+            return hashCode;
         }
     }
 }

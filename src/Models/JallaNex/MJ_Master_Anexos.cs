@@ -78,54 +78,54 @@ namespace MODELS.JallaNex
 
         public override bool Equals(object obj)
         {
-            MJ_Master_Anexos aq = obj as MJ_Master_Anexos;
-            return aq != null &&
-                   idanexo == aq.idanexo &&
-                   det_anexo == aq.det_anexo &&
-                   fechainicio == aq.fechainicio &&
-                   fechafin == aq.fechafin &&
-                   idtitulo == aq.idtitulo &&
-                   volumen_extraccion == aq.volumen_extraccion &&
-                   usuario == aq.usuario &&
-                   estado == aq.estado &&
-                   usuariocambio == aq.usuariocambio &&
-                   fechacambio == aq.fechacambio &&
-                   idcambio == aq.idcambio &&
-                   no_anexo == aq.no_anexo &&
-                   estatus == aq.estatus &&
-                   idvalidador == aq.idvalidador &&
-                   fechavalidacion == aq.fechavalidacion &&
-                   validada == aq.validada &&
-                   idprestadora == aq.idprestadora &&
-                   estadoAnexo == aq.estadoAnexo &&
-                   validacionUVA == aq.validacionUVA &&
-                   idUVA == aq.idUVA;
+            MJ_Master_Anexos other = obj as MJ_Master_Anexos;
+            return other != null &&
+                   idanexo == other.idanexo &&
+                   det_anexo == other.det_anexo &&
+                   fechainicio == other.fechainicio &&
+                   fechafin == other.fechafin &&
+                   idtitulo == other.idtitulo &&
+                   volumen_extraccion == other.volumen_extraccion &&
+                   usuario == other.usuario &&
+                   estado == other.estado &&
+                   usuariocambio == other.usuariocambio &&
+                   fechacambio == other.fechacambio &&
+                   idcambio == other.idcambio &&
+                   no_anexo == other.no_anexo &&
+                   estatus == other.estatus &&
+                   idvalidador == other.idvalidador &&
+                   fechavalidacion == other.fechavalidacion &&
+                   validada == other.validada &&
+                   idprestadora == other.idprestadora &&
+                   estadoAnexo == other.estadoAnexo &&
+                   validacionUVA == other.validacionUVA &&
+                   idUVA == other.idUVA;
         }
 
         public override int GetHashCode()
         {
-            int aq = -752026250;
-            aq = aq * -1521134295 + idanexo.GetHashCode();
-            aq = aq * -1521134295 + EqualityComparer<string>.Default.GetHashCode(det_anexo);
-            aq = aq * -1521134295 + fechainicio.GetHashCode();
-            aq = aq * -1521134295 + EqualityComparer<DateTime?>.Default.GetHashCode(fechafin);
-            aq = aq * -1521134295 + idtitulo.GetHashCode();
-            aq = aq * -1521134295 + volumen_extraccion.GetHashCode();
-            aq = aq * -1521134295 + EqualityComparer<string>.Default.GetHashCode(usuario);
-            aq = aq * -1521134295 + estado.GetHashCode();
-            aq = aq * -1521134295 + EqualityComparer<string>.Default.GetHashCode(usuariocambio);
-            aq = aq * -1521134295 + EqualityComparer<DateTime?>.Default.GetHashCode(fechacambio);
-            aq = aq * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(idcambio);
-            aq = aq * -1521134295 + EqualityComparer<string>.Default.GetHashCode(no_anexo);
-            aq = aq * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(estatus);
-            aq = aq * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(idvalidador);
-            aq = aq * -1521134295 + EqualityComparer<DateTime?>.Default.GetHashCode(fechavalidacion);
-            aq = aq * -1521134295 + EqualityComparer<bool?>.Default.GetHashCode(validada);
-            aq = aq * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(idprestadora);
-            aq = aq * -1521134295 + EqualityComparer<string>.Default.GetHashCode(estadoAnexo);
-            aq = aq * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(validacionUVA);
-            aq = aq * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(idUVA);
-            return aq;
+            int hashCode = -752026250;
+            hashCode = hashCode * -1521134295 + idanexo.GetHashCode();
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(det_anexo);
+            hashCode = hashCode * -1521134295 + fechainicio.GetHashCode();
+            hashCode = hashCode * -1521134295 + EqualityComparer<DateTime?>.Default.GetHashCode(fechafin);
+            hashCode = hashCode * -1521134295 + idtitulo.GetHashCode();
+            hashCode = hashCode * -1521134295 + volumen_extraccion.GetHashCode();
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(usuario);
+            hashCode = hashCode * -1521134295 + estado.GetHashCode();
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(usuariocambio);
+            hashCode = hashCode * -1521134295 + EqualityComparer<DateTime?>.Default.GetHashCode(fechacambio);
+            hashCode = hashCode * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(idcambio);
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(no_anexo);
+            hashCode = hashCode * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(estatus);
+            hashCode = hashCode * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(idvalidador);
+            hashCode = hashCode * -1521134295 + EqualityComparer<DateTime?>.Default.GetHashCode(fechavalidacion);
+            hashCode = hashCode * -1521134295 + EqualityComparer<bool?>.Default.GetHashCode(validada);
+            hashCode = hashCode * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(idprestadora);
+            hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(estadoAnexo);
+            hashCode = hashCode * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(validacionUVA);
+            hashCode = hashCode * -1521134295 + EqualityComparer<int?>.Default.GetHashCode(idUVA);
+            return hashCode;
         }
     }
 }

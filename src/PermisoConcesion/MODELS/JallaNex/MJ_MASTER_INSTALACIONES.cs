@@ -54,21 +54,21 @@ namespace MODELS.JallaNex
 
         public override bool Equals(object obj)
         {
-            var aq = obj as MJ_MASTER_INSTALACIONES;
-            return aq != null &&
-                   id == aq.id &&
-                   idum == aq.idum &&
-                   idaprovechamiento == aq.idaprovechamiento &&
-                   idps == aq.idps &&
-                   estatus == aq.estatus &&
-                   fecha_registro == aq.fecha_registro &&
-                   EqualityComparer<DateTime?>.Default.Equals(fecha_aprobacion, aq.fecha_aprobacion) &&
-                   EqualityComparer<int?>.Default.Equals(idsupervisor, aq.idsupervisor) &&
-                   EqualityComparer<DateTime?>.Default.Equals(fecha_calendario, aq.fecha_calendario) &&
-                   rutadocumentos == aq.rutadocumentos &&
-                   EqualityComparer<bool?>.Default.Equals(validada, aq.validada) &&
-                   EqualityComparer<int?>.Default.Equals(validacionUVA, aq.validacionUVA) &&
-                   EqualityComparer<int?>.Default.Equals(idUVA, aq.idUVA);
+            var other = obj as MJ_MASTER_INSTALACIONES;
+            return other != null &&
+                   id == other.id &&
+                   idum == other.idum &&
+                   idaprovechamiento == other.idaprovechamiento &&
+                   idps == other.idps &&
+                   estatus == other.estatus &&
+                   fecha_registro == other.fecha_registro &&
+                   EqualityComparer<DateTime?>.Default.Equals(fecha_aprobacion, other.fecha_aprobacion) &&
+                   EqualityComparer<int?>.Default.Equals(idsupervisor, other.idsupervisor) &&
+                   EqualityComparer<DateTime?>.Default.Equals(fecha_calendario, other.fecha_calendario) &&
+                   rutadocumentos == other.rutadocumentos &&
+                   EqualityComparer<bool?>.Default.Equals(validada, other.validada) &&
+                   EqualityComparer<int?>.Default.Equals(validacionUVA, other.validacionUVA) &&
+                   EqualityComparer<int?>.Default.Equals(idUVA, other.idUVA);
         }
 
         public override int GetHashCode()

@@ -43,17 +43,17 @@ namespace MODELS.JallaNex
 
         public override bool Equals(object obj)
         {
-            var aq = obj as MJ_Master_Aprov_Anexos;
-            return aq != null &&
-                   idaprovanexo == aq.idaprovanexo &&
-                   idanexo == aq.idanexo &&
-                   idaprovechamiento == aq.idaprovechamiento &&
-                   fechainicio == aq.fechainicio &&
-                   EqualityComparer<DateTime?>.Default.Equals(fechafin, aq.fechafin) &&
-                   EqualityComparer<decimal?>.Default.Equals(factor_p, aq.factor_p) &&
-                   usuariocambio == aq.usuariocambio &&
-                   EqualityComparer<DateTime?>.Default.Equals(fechacambio, aq.fechacambio) &&
-                   EqualityComparer<int?>.Default.Equals(idcambio, aq.idcambio);
+            var other = obj as MJ_Master_Aprov_Anexos;
+            return other != null &&
+                   idaprovanexo == other.idaprovanexo &&
+                   idanexo == other.idanexo &&
+                   idaprovechamiento == other.idaprovechamiento &&
+                   fechainicio == other.fechainicio &&
+                   EqualityComparer<DateTime?>.Default.Equals(fechafin, other.fechafin) &&
+                   EqualityComparer<decimal?>.Default.Equals(factor_p, other.factor_p) &&
+                   usuariocambio == other.usuariocambio &&
+                   EqualityComparer<DateTime?>.Default.Equals(fechacambio, other.fechacambio) &&
+                   EqualityComparer<int?>.Default.Equals(idcambio, other.idcambio);
         }
 
         public override int GetHashCode()

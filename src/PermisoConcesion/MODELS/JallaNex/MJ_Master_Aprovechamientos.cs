@@ -115,41 +115,41 @@ namespace MODELS.JallaNex
 
         public override bool Equals(object obj)
         {
-            var aq = obj as MJ_Master_Aprovechamientos;
-            return aq != null &&
-                   idaprovechamiento == aq.idaprovechamiento &&
-                   id_aprovechamiento == aq.id_aprovechamiento &&
-                   idum == aq.idum &&
-                   fechainicio == aq.fechainicio &&
-                   EqualityComparer<DateTime?>.Default.Equals(fechafin, aq.fechafin) &&
-                   nombre == aq.nombre &&
-                   EqualityComparer<int?>.Default.Equals(idedo, aq.idedo) &&
-                   EqualityComparer<int?>.Default.Equals(idmpio, aq.idmpio) &&
-                   EqualityComparer<int?>.Default.Equals(idoc, aq.idoc) &&
-                   EqualityComparer<int?>.Default.Equals(iddl, aq.iddl) &&
-                   EqualityComparer<int?>.Default.Equals(idacuifero, aq.idacuifero) &&
-                   EqualityComparer<int?>.Default.Equals(idrha, aq.idrha) &&
-                   EqualityComparer<int?>.Default.Equals(lat_grd, aq.lat_grd) &&
-                   EqualityComparer<float?>.Default.Equals(lat_min, aq.lat_min) &&
-                   EqualityComparer<float?>.Default.Equals(lat_seg, aq.lat_seg) &&
-                   EqualityComparer<int?>.Default.Equals(long_grd, aq.long_grd) &&
-                   EqualityComparer<float?>.Default.Equals(long_min, aq.long_min) &&
-                   EqualityComparer<float?>.Default.Equals(long_seg, aq.long_seg) &&
-                   domicilio_aprov == aq.domicilio_aprov &&
-                   EqualityComparer<DateTime?>.Default.Equals(fecha_instalacion, aq.fecha_instalacion) &&
-                   diametro == aq.diametro &&
-                   nombre_resp_tecnico == aq.nombre_resp_tecnico &&
-                   telefono_resp_tecnico == aq.telefono_resp_tecnico &&
-                   observaciones == aq.observaciones &&
-                   usuariocambio == aq.usuariocambio &&
-                   EqualityComparer<DateTime?>.Default.Equals(fechacambio, aq.fechacambio) &&
-                   EqualityComparer<int?>.Default.Equals(idcambio, aq.idcambio) &&
-                   EqualityComparer<int?>.Default.Equals(idtipoaprovechamiento, aq.idtipoaprovechamiento) &&
-                   EqualityComparer<int?>.Default.Equals(idprestadora, aq.idprestadora) &&
-                   EqualityComparer<int?>.Default.Equals(idtitulo, aq.idtitulo) &&
-                   EqualityComparer<int?>.Default.Equals(idgiro, aq.idgiro) &&
-                   EqualityComparer<int?>.Default.Equals(idgrupo, aq.idgrupo) &&
-                   EqualityComparer<int?>.Default.Equals(idTipoUso, aq.idTipoUso);
+            var other = obj as MJ_Master_Aprovechamientos;
+            return other != null &&
+                   idaprovechamiento == other.idaprovechamiento &&
+                   id_aprovechamiento == other.id_aprovechamiento &&
+                   idum == other.idum &&
+                   fechainicio == other.fechainicio &&
+                   EqualityComparer<DateTime?>.Default.Equals(fechafin, other.fechafin) &&
+                   nombre == other.nombre &&
+                   EqualityComparer<int?>.Default.Equals(idedo, other.idedo) &&
+                   EqualityComparer<int?>.Default.Equals(idmpio, other.idmpio) &&
+                   EqualityComparer<int?>.Default.Equals(idoc, other.idoc) &&
+                   EqualityComparer<int?>.Default.Equals(iddl, other.iddl) &&
+                   EqualityComparer<int?>.Default.Equals(idacuifero, other.idacuifero) &&
+                   EqualityComparer<int?>.Default.Equals(idrha, other.idrha) &&
+                   EqualityComparer<int?>.Default.Equals(lat_grd, other.lat_grd) &&
+                   EqualityComparer<float?>.Default.Equals(lat_min, other.lat_min) &&
+                   EqualityComparer<float?>.Default.Equals(lat_seg, other.lat_seg) &&
+                   EqualityComparer<int?>.Default.Equals(long_grd, other.long_grd) &&
+                   EqualityComparer<float?>.Default.Equals(long_min, other.long_min) &&
+                   EqualityComparer<float?>.Default.Equals(long_seg, other.long_seg) &&
+                   domicilio_aprov == other.domicilio_aprov &&
+                   EqualityComparer<DateTime?>.Default.Equals(fecha_instalacion, other.fecha_instalacion) &&
+                   diametro == other.diametro &&
+                   nombre_resp_tecnico == other.nombre_resp_tecnico &&
+                   telefono_resp_tecnico == other.telefono_resp_tecnico &&
+                   observaciones == other.observaciones &&
+                   usuariocambio == other.usuariocambio &&
+                   EqualityComparer<DateTime?>.Default.Equals(fechacambio, other.fechacambio) &&
+                   EqualityComparer<int?>.Default.Equals(idcambio, other.idcambio) &&
+                   EqualityComparer<int?>.Default.Equals(idtipoaprovechamiento, other.idtipoaprovechamiento) &&
+                   EqualityComparer<int?>.Default.Equals(idprestadora, other.idprestadora) &&
+                   EqualityComparer<int?>.Default.Equals(idtitulo, other.idtitulo) &&
+                   EqualityComparer<int?>.Default.Equals(idgiro, other.idgiro) &&
+                   EqualityComparer<int?>.Default.Equals(idgrupo, other.idgrupo) &&
+                   EqualityComparer<int?>.Default.Equals(idTipoUso, other.idTipoUso);
         }
 
         public override int GetHashCode()

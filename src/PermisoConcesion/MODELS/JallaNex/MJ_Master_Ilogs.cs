@@ -22,11 +22,11 @@ namespace MODELS.JallaNex
         public char Estatus { get => estatus; set => estatus = value; }
         public override bool Equals(object obj)
         {
-            var aq = obj as MJ_Master_Ilogs;
-            return aq != null &&
-                   id_logs == aq.id_logs &&
-                   fecharegistro == aq.fecharegistro &&
-                   estatus == aq.estatus;
+            var other = obj as MJ_Master_Ilogs;
+            return other != null &&
+                   id_logs == other.id_logs &&
+                   fecharegistro == other.fecharegistro &&
+                   estatus == other.estatus;
         }
 
         public override int GetHashCode()

@@ -25,11 +25,11 @@ namespace MODELS.JallaNex
 
         public override bool Equals(object obj)
         {
-            var aq = obj as MJ_Master_Lecturas;
-            return aq != null &&
-                   id_logs == aq.id_logs &&
-                   fecha_hora == aq.fecha_hora &&
-                   EqualityComparer<int?>.Default.Equals(lectura, aq.lectura);
+            var other = obj as MJ_Master_Lecturas;
+            return other != null &&
+                   id_logs == other.id_logs &&
+                   fecha_hora == other.fecha_hora &&
+                   EqualityComparer<int?>.Default.Equals(lectura, other.lectura);
         }
 
         public override int GetHashCode()

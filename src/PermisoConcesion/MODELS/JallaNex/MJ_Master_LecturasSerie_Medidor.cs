@@ -31,13 +31,13 @@ namespace MODELS.JallaNex
 
         public override bool Equals(object obj)
         {
-            var aq = obj as MJ_Master_LecturasSerie_Medidor;
-            return aq != null &&
-                   serie_medidor == aq.serie_medidor &&
-                   EqualityComparer<DateTime?>.Default.Equals(fecha_inicial, aq.fecha_inicial) &&
-                   EqualityComparer<DateTime?>.Default.Equals(fecha_final, aq.fecha_final) &&
-                   EqualityComparer<int?>.Default.Equals(lectura_inicial, aq.lectura_inicial) &&
-                   EqualityComparer<int?>.Default.Equals(lectura_final, aq.lectura_final);
+            var other = obj as MJ_Master_LecturasSerie_Medidor;
+            return other != null &&
+                   serie_medidor == other.serie_medidor &&
+                   EqualityComparer<DateTime?>.Default.Equals(fecha_inicial, other.fecha_inicial) &&
+                   EqualityComparer<DateTime?>.Default.Equals(fecha_final, other.fecha_final) &&
+                   EqualityComparer<int?>.Default.Equals(lectura_inicial, other.lectura_inicial) &&
+                   EqualityComparer<int?>.Default.Equals(lectura_final, other.lectura_final);
         }
 
         public override int GetHashCode()

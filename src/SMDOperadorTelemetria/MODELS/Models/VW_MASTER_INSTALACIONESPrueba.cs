@@ -133,24 +133,24 @@ namespace MODELS.JallaNex
         }
         public override bool Equals(object obj)
         {
-            return obj is MJ_VW_MASTER_INSTALACIONES aq &&
-                   id == aq.id &&
-                   idum == aq.idum &&
-                   idaprovechamiento == aq.idaprovechamiento &&
-                   id_aprovechamiento == aq.id_aprovechamiento &&
-                   idps == aq.idps &&
-                   razon_social == aq.razon_social &&
-                   estatus == aq.estatus &&
-                   descripcion == aq.descripcion &&
-                   fecha_registro == aq.fecha_registro &&
-                   EqualityComparer<DateTime?>.Default.Equals(fecha_aprobacion, aq.fecha_aprobacion) &&
-                   EqualityComparer<int?>.Default.Equals(idsupervisor, aq.idsupervisor) &&
-                   EqualityComparer<DateTime?>.Default.Equals(fecha_calendario, aq.fecha_calendario) &&
-                   rutadocumentos == aq.rutadocumentos &&
-                   EqualityComparer<bool?>.Default.Equals(validada, aq.validada) &&
-                   EqualityComparer<int?>.Default.Equals(idvalidador, aq.idvalidador) &&
-                   EqualityComparer<int?>.Default.Equals(validacionUVA, aq.validacionUVA) &&
-                   EqualityComparer<int?>.Default.Equals(idUVA, aq.idUVA);
+            return obj is MJ_VW_MASTER_INSTALACIONES other &&
+                   id == other.id &&
+                   idum == other.idum &&
+                   idaprovechamiento == other.idaprovechamiento &&
+                   id_aprovechamiento == other.id_aprovechamiento &&
+                   idps == other.idps &&
+                   razon_social == other.razon_social &&
+                   estatus == other.estatus &&
+                   descripcion == other.descripcion &&
+                   fecha_registro == other.fecha_registro &&
+                   EqualityComparer<DateTime?>.Default.Equals(fecha_aprobacion, other.fecha_aprobacion) &&
+                   EqualityComparer<int?>.Default.Equals(idsupervisor, other.idsupervisor) &&
+                   EqualityComparer<DateTime?>.Default.Equals(fecha_calendario, other.fecha_calendario) &&
+                   rutadocumentos == other.rutadocumentos &&
+                   EqualityComparer<bool?>.Default.Equals(validada, other.validada) &&
+                   EqualityComparer<int?>.Default.Equals(idvalidador, other.idvalidador) &&
+                   EqualityComparer<int?>.Default.Equals(validacionUVA, other.validacionUVA) &&
+                   EqualityComparer<int?>.Default.Equals(idUVA, other.idUVA);
         }
 
         public override int GetHashCode()

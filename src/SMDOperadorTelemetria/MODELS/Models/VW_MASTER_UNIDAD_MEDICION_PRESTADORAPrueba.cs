@@ -63,14 +63,14 @@ namespace MODELS.JallaNex
 
         public override bool Equals(object obj)
         {
-            return obj is MJ_VW_MASTER_UNIDAD_MEDICION_PRESTADORA aq &&
-                   idum == aq.idum &&
-                   id_um == aq.id_um &&
-                   id_medidor == aq.id_medidor &&
-                   medidor == aq.medidor &&
-                   id_logs == aq.id_logs &&
-                   fechainicio == aq.fechainicio &&
-                   EqualityComparer<int?>.Default.Equals(idprestadora, aq.idprestadora);
+            return obj is MJ_VW_MASTER_UNIDAD_MEDICION_PRESTADORA other &&
+                   idum == other.idum &&
+                   id_um == other.id_um &&
+                   id_medidor == other.id_medidor &&
+                   medidor == other.medidor &&
+                   id_logs == other.id_logs &&
+                   fechainicio == other.fechainicio &&
+                   EqualityComparer<int?>.Default.Equals(idprestadora, other.idprestadora);
         }
 
         public override int GetHashCode()

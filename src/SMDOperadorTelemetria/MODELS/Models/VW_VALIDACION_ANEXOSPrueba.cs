@@ -114,21 +114,21 @@ namespace MODELS.JallaNex
 
         public override bool Equals(object obj)
         {
-            return obj is MJ_VW_VALIDACION_ANEXOS aq &&
-                   idanexo == aq.idanexo &&
-                   det_anexo == aq.det_anexo &&
-                   fechainicio == aq.fechainicio &&
-                   idtitulo == aq.idtitulo &&
-                   volumen_extraccion == aq.volumen_extraccion &&
-                   usuario == aq.usuario &&
-                   no_anexo == aq.no_anexo &&
-                   EqualityComparer<int?>.Default.Equals(estatus, aq.estatus) &&
-                   EqualityComparer<string>.Default.Equals(descripcion, aq.descripcion) &&
-                   EqualityComparer<int?>.Default.Equals(idvalidador, aq.idvalidador) &&
-                   EqualityComparer<string>.Default.Equals(razonsocial, aq.razonsocial) &&
-                   EqualityComparer<int?>.Default.Equals(idprestadora, aq.idprestadora) &&
-                   EqualityComparer<int?>.Default.Equals(validacionUVA, aq.validacionUVA) &&
-                   EqualityComparer<int?>.Default.Equals(idUVA, aq.idUVA);
+            return obj is MJ_VW_VALIDACION_ANEXOS other &&
+                   idanexo == other.idanexo &&
+                   det_anexo == other.det_anexo &&
+                   fechainicio == other.fechainicio &&
+                   idtitulo == other.idtitulo &&
+                   volumen_extraccion == other.volumen_extraccion &&
+                   usuario == other.usuario &&
+                   no_anexo == other.no_anexo &&
+                   EqualityComparer<int?>.Default.Equals(estatus, other.estatus) &&
+                   EqualityComparer<string>.Default.Equals(descripcion, other.descripcion) &&
+                   EqualityComparer<int?>.Default.Equals(idvalidador, other.idvalidador) &&
+                   EqualityComparer<string>.Default.Equals(razonsocial, other.razonsocial) &&
+                   EqualityComparer<int?>.Default.Equals(idprestadora, other.idprestadora) &&
+                   EqualityComparer<int?>.Default.Equals(validacionUVA, other.validacionUVA) &&
+                   EqualityComparer<int?>.Default.Equals(idUVA, other.idUVA);
         }
 
         public override int GetHashCode()

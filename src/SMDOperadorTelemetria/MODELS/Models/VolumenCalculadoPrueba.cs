@@ -142,26 +142,26 @@ namespace MODELS.JallaNex
 
         public override bool Equals(object obj)
         {
-            return obj is MJ_VolumenCalculado aq &&
-                   id_logs == aq.id_logs &&
-                   serie_medidor == aq.serie_medidor &&
-                   mes == aq.mes &&
-                   anio == aq.anio &&
-                   EqualityComparer<int?>.Default.Equals(consumo, aq.consumo) &&
-                   id_aprovechamiento == aq.id_aprovechamiento &&
-                   nom_acui == aq.nom_acui &&
-                   EqualityComparer<int?>.Default.Equals(id_oc, aq.id_oc) &&
-                   nom_oc == aq.nom_oc &&
-                   clave == aq.clave &&
-                   EqualityComparer<int?>.Default.Equals(id_dl, aq.id_dl) &&
-                   id_acuifero == aq.id_acuifero &&
-                   clv_edo == aq.clv_edo &&
-                   estado == aq.estado &&
-                   EqualityComparer<int?>.Default.Equals(nocalcular, aq.nocalcular) &&
-                   EqualityComparer<float?>.Default.Equals(concesionado_men_rha, aq.concesionado_men_rha) &&
-                   EqualityComparer<float?>.Default.Equals(concesionado_men_acui, aq.concesionado_men_acui) &&
-                   EqualityComparer<float?>.Default.Equals(concesionado_men_nal, aq.concesionado_men_nal) &&
-                   EqualityComparer<int?>.Default.Equals(idprestadora, aq.idprestadora);
+            return obj is MJ_VolumenCalculado other &&
+                   id_logs == other.id_logs &&
+                   serie_medidor == other.serie_medidor &&
+                   mes == other.mes &&
+                   anio == other.anio &&
+                   EqualityComparer<int?>.Default.Equals(consumo, other.consumo) &&
+                   id_aprovechamiento == other.id_aprovechamiento &&
+                   nom_acui == other.nom_acui &&
+                   EqualityComparer<int?>.Default.Equals(id_oc, other.id_oc) &&
+                   nom_oc == other.nom_oc &&
+                   clave == other.clave &&
+                   EqualityComparer<int?>.Default.Equals(id_dl, other.id_dl) &&
+                   id_acuifero == other.id_acuifero &&
+                   clv_edo == other.clv_edo &&
+                   estado == other.estado &&
+                   EqualityComparer<int?>.Default.Equals(nocalcular, other.nocalcular) &&
+                   EqualityComparer<float?>.Default.Equals(concesionado_men_rha, other.concesionado_men_rha) &&
+                   EqualityComparer<float?>.Default.Equals(concesionado_men_acui, other.concesionado_men_acui) &&
+                   EqualityComparer<float?>.Default.Equals(concesionado_men_nal, other.concesionado_men_nal) &&
+                   EqualityComparer<int?>.Default.Equals(idprestadora, other.idprestadora);
         }
 
         public override int GetHashCode()

@@ -75,16 +75,16 @@ namespace MODELS.JallaNex
         }
         public override bool Equals(object obj)
         {
-            return obj is MJ_VolumenConsumido aq &&
-                   id_logs == aq.id_logs &&
-                   serie_medidor == aq.serie_medidor &&
-                   idTitulo == aq.idTitulo &&
-                   titular == aq.titular &&
-                   titulo == aq.titulo &&
-                   EqualityComparer<decimal>.Default.Equals(volumenconcesionado, aq.volumenconcesionado) &&
-                   EqualityComparer<decimal>.Default.Equals(volumenconsumido, aq.volumenconsumido) &&
-                   EqualityComparer<int>.Default.Equals(porcentaje, aq.porcentaje) &&
-                   color == aq.color;
+            return obj is MJ_VolumenConsumido other &&
+                   id_logs == other.id_logs &&
+                   serie_medidor == other.serie_medidor &&
+                   idTitulo == other.idTitulo &&
+                   titular == other.titular &&
+                   titulo == other.titulo &&
+                   EqualityComparer<decimal>.Default.Equals(volumenconcesionado, other.volumenconcesionado) &&
+                   EqualityComparer<decimal>.Default.Equals(volumenconsumido, other.volumenconsumido) &&
+                   EqualityComparer<int>.Default.Equals(porcentaje, other.porcentaje) &&
+                   color == other.color;
         }
 
         public override int GetHashCode()
